@@ -33,7 +33,7 @@ namespace Models.Meeting.Tests
                 }
             }
             Assert.Equal("الإجراء", MeetingCommonRes.Action);
-            Assert.Equal("سكرتير الجلسة", MeetingMemberRes.SessionSecretaryLabel);
+            Assert.Equal("تاريخ نهاية الاشتراك", MeetingMemberRes.MembershipStartDateLabel);
             Assert.Equal("تذكير قبل مايلي:", MeetingRes.ReminderLable);
         }
 
